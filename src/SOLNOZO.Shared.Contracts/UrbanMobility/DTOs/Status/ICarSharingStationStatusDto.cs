@@ -1,0 +1,9 @@
+using SOLNOZO.Shared.Contracts.Common.Interfaces;
+
+namespace SOLNOZO.Shared.Contracts.UrbanMobility.DTOs.Status;
+
+public interface ICarSharingStationStatusDto : IUpdateUrbanMobilityStatusDto, IFluentValidate
+{
+    int AvailableCapacity { get; }
+    bool Disabled { get; }
+}
