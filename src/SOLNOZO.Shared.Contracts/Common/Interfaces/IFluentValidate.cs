@@ -1,0 +1,5 @@
+namespace SOLNOZO.Shared.Contracts.Common.Interfaces;
+
+public interface IFluentValidate
+{
+}

@@ -1,0 +1,5 @@
+namespace SOLNOZO.Shared.Contracts.StopRegister.DTOs;
+
+public interface IStopRegisterDto : IStopRegisterBaseDto
+{
+}
