@@ -32,6 +32,7 @@ public class ErrorHandlingTests
         Assert.Equal("validation.empty_input_data", detail.ErrorCode);
         Assert.Equal("The input data must not be empty.", detail.Message);
         Assert.Equal("area", detail.Field);
+        Assert.Equal("Invalid parameter values. Parameter names: area.", new ErrorDetail(ErrorCode.InvalidParameterValues, "area").Message);
     }
 
     [Fact]

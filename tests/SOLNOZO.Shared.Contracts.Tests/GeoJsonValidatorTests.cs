@@ -22,6 +22,7 @@ public class GeoJsonValidatorTests
     [InlineData("{\"type\":\"Feature\",\"properties\":{},\"geometry\":{\"type\":\"Point\",\"coordinates\":[17.1,48.1]}}")]
     [InlineData("{\"type\":\"Feature\",\"properties\":{},\"geometry\":{\"type\":\"LineString\",\"coordinates\":[[17.1,48.1],[17.2,48.2]]}}")]
     [InlineData("{\"type\":\"Feature\",\"properties\":{},\"geometry\":{\"type\":\"Polygon\",\"coordinates\":[[[0,0],[2,2],[2,0],[0,2],[0,0]]]}}")]
+    [InlineData("{\"type\":\"Feature\",\"properties\":{},\"geometry\":{\"type\":\"Polygon\",\"coordinates\":[]}}")]
     [InlineData("not json")]
     public void Anything_but_a_feature_with_a_valid_area_is_invalid(string area)
     {

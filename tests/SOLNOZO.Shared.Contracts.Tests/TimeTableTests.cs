@@ -66,6 +66,8 @@ public class TimeTableTests
     {
         Assert.Equal("48.15, 17.11", new PlatformDto { Latitude = 48.15, Longitude = 17.11 }.LatLng);
         Assert.Null(new PlatformDto { Longitude = 17.11 }.LatLng);
+        CultureInfo.CurrentCulture = new CultureInfo("sk-SK");
+        Assert.Equal("48.15, 17.11", new PlatformDto { Latitude = 48.15, Longitude = 17.11 }.LatLng);
     }
 
     [Fact]

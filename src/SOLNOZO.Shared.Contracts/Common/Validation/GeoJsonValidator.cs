@@ -15,7 +15,7 @@ public static class GeoJsonValidator
                 return false;
 
             var geometry = geoJsonReader.Read<Geometry>(feature["geometry"]?.ToJsonString());
-            return geometry is Polygon or MultiPolygon && geometry.IsValid;
+            return geometry is Polygon or MultiPolygon && !geometry.IsEmpty && geometry.IsValid;
         } catch (Exception) {
             return false;
         }   

@@ -13,7 +13,7 @@ public class ErrorDetail
     public ErrorDetail(ErrorCode errorCode, string? field = null)
     {
         ErrorCode = errorCode.GetCode();
-        Message = errorCode.GetMessage();
+        Message = errorCode.GetMessage(field ?? string.Empty);
         Field = field;
     }
 

@@ -20,7 +20,7 @@ namespace SOLNOZO.Shared.Contracts.TimeTable.DTOs
             {
                 if (!Latitude.HasValue)
                     return null;
-                return $"{Latitude}, {Longitude}";
+                return FormattableString.Invariant($"{Latitude}, {Longitude}");
             }
         }
 
