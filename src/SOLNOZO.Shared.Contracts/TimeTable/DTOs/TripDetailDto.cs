@@ -26,7 +26,7 @@ namespace SOLNOZO.Shared.Contracts.TimeTable.DTOs
             {
                 if (!ArrivalSec.HasValue)
                     return Arrival.ToString("HH\\:mm");
-                return TimeSpan.FromSeconds(ArrivalSec.Value % 86400).ToString(@"hh\:mm");
+                return TimeSpan.FromSeconds(ArrivalSec.Value % TimeSpan.SecondsPerDay).ToString(@"hh\:mm");
             }
         }
 
@@ -36,7 +36,7 @@ namespace SOLNOZO.Shared.Contracts.TimeTable.DTOs
             {
                 if (!DepartureSec.HasValue)
                     return Departure.ToString("HH\\:mm");
-                return TimeSpan.FromSeconds(DepartureSec.Value % 86400).ToString(@"hh\:mm");
+                return TimeSpan.FromSeconds(DepartureSec.Value % TimeSpan.SecondsPerDay).ToString(@"hh\:mm");
             }
         }
 
